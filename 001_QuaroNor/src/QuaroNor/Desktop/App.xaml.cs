@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace QuaroNor.Desktop
+{
+    public partial class App : Application
+    {
+    }
+}

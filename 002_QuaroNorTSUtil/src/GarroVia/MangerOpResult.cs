@@ -1,0 +1,17 @@
+using vSpaceConsoleCore;
+
+namespace QuaroNor.TSUtil.GarroVia
+{
+    /// <summary>
+    /// This wraps the result so it serializes as a JSON object with a Result field.
+    /// </summary>
+    class MangerOpResult
+    {
+        public MangerOpResult(OperationResult result)
+        {
+            Result = result;
+        }
+
+        public OperationResult Result { get; set; }
+    }
+}
