@@ -7,6 +7,10 @@ using System.Security;
 using boost;
 using f;
 using std;
+using ResultCode = vSpaceConsoleCore.OperationResult;
+using ManagerConnectionStatus = vSpaceConsoleCore.MngConSts;
+using ManagerRegistrationStatus = vSpaceConsoleCore.MngRegSts;
+using _vSpaceInformationClassId = vSpaceConsoleCore.ServerParameterId;
 
 internal partial class Module1
     {
@@ -82,12 +86,12 @@ internal partial class Module1
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("ucrtbase.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal static extern void _invalid_parameter_noinfo_noreturn();
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("ucrtbase.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal unsafe static extern void gfe(sbyte* p0);
 
         /// <summary>
@@ -96,7 +100,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("ucrtbase.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal unsafe static extern void* memmove(void* p0, void* p1, uint p2);
 
         [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -105,7 +109,7 @@ internal partial class Module1
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("ucrtbase.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal unsafe static extern void gfg(sbyte* p0);
 
         [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -118,32 +122,32 @@ internal partial class Module1
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("ucrtbase.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal static extern void gfi();
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("VCRUNTIME140.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal unsafe static extern void __CxxUnregisterExceptionObject(void* p0, int p1);
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("VCRUNTIME140.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal static extern int __CxxQueryExceptionSize();
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("VCRUNTIME140.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal unsafe static extern int __CxxDetectRethrow(void* p0);
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("VCRUNTIME140.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal unsafe static extern int __CxxRegisterExceptionObject(void* p0, void* p1);
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("VCRUNTIME140.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal unsafe static extern int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
 
         /// <summary>
@@ -153,7 +157,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("VCRUNTIME140.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
 
         /// <summary>
@@ -162,7 +166,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("VCRUNTIME140.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal unsafe static extern void __std_exception_destroy(__std_exception_data* p0);
 
         [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -175,7 +179,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("VCRUNTIME140.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal unsafe static extern void __std_exception_copy(__std_exception_data* p0, __std_exception_data* p1);
 
         [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -192,12 +196,12 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern void DeleteCriticalSection(_RTL_CRITICAL_SECTION* p0);
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern int CloseHandle(void* p0);
 
         /// <summary>
@@ -206,7 +210,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern uint WaitForSingleObject(void* p0, uint p1);
 
         /// <summary>
@@ -215,12 +219,12 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal static extern uint GetLastError();
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal static extern void Sleep(uint p0);
 
         [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -233,7 +237,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("RPCRT4.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern int RpcAsyncCompleteCall(_RPC_ASYNC_STATE* p0, void* p1);
 
         /// <summary>
@@ -251,7 +255,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern int ResetEvent(void* p0);
 
         /// <summary>
@@ -260,7 +264,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("RPCRT4.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern int RpcAsyncInitializeHandle(_RPC_ASYNC_STATE* p0, uint p1);
 
         [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -281,7 +285,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("RPCRT4.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern int RpcBindingSetAuthInfoW(void* p0, ushort* p1, uint p2, uint p3, void* p4, uint p5);
 
         /// <summary>
@@ -290,7 +294,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("RPCRT4.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern int RpcBindingFromStringBindingW(ushort* p0, void** p1);
 
         /// <summary>
@@ -299,12 +303,12 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("RPCRT4.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern int RpcStringBindingComposeW(ushort* p0, ushort* p1, ushort* p2, ushort* p3, ushort* p4, ushort** p5);
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("RPCRT4.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern int RpcStringFreeW(ushort** p0);
 
         /// <summary>
@@ -313,7 +317,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("RPCRT4.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern int RpcBindingFree(void** p0);
 
         /// <summary>
@@ -322,12 +326,12 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern void* CreateEventW(_SECURITY_ATTRIBUTES* p0, int p1, int p2, char* p3);
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("RPCRT4.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal static extern void RpcSsDontSerializeContext();
 
         /// <summary>
@@ -336,12 +340,12 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern void LeaveCriticalSection(_RTL_CRITICAL_SECTION* p0);
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern void EnterCriticalSection(_RTL_CRITICAL_SECTION* p0);
 
         /// <summary>
@@ -350,7 +354,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern void InitializeCriticalSection(_RTL_CRITICAL_SECTION* p0);
 
         /// <summary>
@@ -576,7 +580,7 @@ internal partial class Module1
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("RPCRT4.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern int RpcBindingSetOption(void* p0, uint p1, uint p2);
 
         /// <summary>
@@ -585,7 +589,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("ucrtbase.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal unsafe static extern char* wcsncpy(char* p0, char* p1, uint p2);
 
         [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -630,7 +634,7 @@ internal partial class Module1
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("ucrtbase.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal unsafe static extern char* gkz(char* p0, [MarshalAs(UnmanagedType.U2)] char p1);
 
         [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -659,12 +663,12 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("ucrtbase.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal unsafe static extern void* malloc(uint p0);
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("ucrtbase.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal unsafe static extern void free(void* p0);
 
         [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -690,7 +694,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("ADVAPI32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern int RegSetValueExW(HKEY__* p0, char* p1, uint p2, uint p3, byte* p4, uint p5);
 
         /// <summary>
@@ -699,7 +703,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("ADVAPI32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern int RegCreateKeyExW(HKEY__* p0, char* p1, uint p2, char* p3, uint p4, uint p5, _SECURITY_ATTRIBUTES* p6, HKEY__** p7, uint* p8);
 
         /// <summary>
@@ -708,17 +712,17 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("CRYPT32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern int CryptProtectData(_CRYPTOAPI_BLOB* p0, char* p1, _CRYPTOAPI_BLOB* p2, void* p3, _CRYPTPROTECT_PROMPTSTRUCT* p4, uint p5, _CRYPTOAPI_BLOB* p6);
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("ADVAPI32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern int RegDeleteKeyValueW(HKEY__* p0, char* p1, char* p2);
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern void OutputDebugStringA(sbyte* p0);
 
         /// <summary>
@@ -727,7 +731,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("CRYPT32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern int CryptUnprotectData(_CRYPTOAPI_BLOB* p0, char** p1, _CRYPTOAPI_BLOB* p2, void* p3, _CRYPTPROTECT_PROMPTSTRUCT* p4, uint p5, _CRYPTOAPI_BLOB* p6);
 
         /// <summary>
@@ -735,7 +739,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("ADVAPI32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern int RegCloseKey(HKEY__* p0);
 
         /// <summary>
@@ -744,7 +748,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("ADVAPI32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern int RegQueryValueExW(HKEY__* p0, char* p1, uint* p2, uint* p3, byte* p4, uint* p5);
 
         /// <summary>
@@ -753,7 +757,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("ADVAPI32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern int RegOpenKeyExW(HKEY__* p0, char* p1, uint p2, uint p3, HKEY__** p4);
 
         [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -774,7 +778,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("ucrtbase.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal unsafe static extern long _time64(long* p0);
 
         /// <summary>
@@ -782,7 +786,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern void* LocalFree(void* p0);
 
         /// <summary>
@@ -791,7 +795,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern int WideCharToMultiByte(uint p0, uint p1, char* p2, int p3, sbyte* p4, int p5, sbyte* p6, int* p7);
 
         [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -807,7 +811,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("ucrtbase.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal unsafe static extern void* memchr(void* p0, int p1, uint p2);
 
         [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -840,7 +844,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("ucrtbase.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal unsafe static extern sbyte* strncpy(sbyte* p0, sbyte* p1, uint p2);
 
         [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -981,12 +985,12 @@ internal partial class Module1
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("MSVCP140.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal unsafe static extern void __ExceptionPtrDestroy(void* p0);
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("MSVCP140.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal unsafe static extern void __ExceptionPtrCopy(void* p0, void* p1);
 
         [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -1017,7 +1021,7 @@ internal partial class Module1
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("WS2_32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern uint inet_addr(sbyte* p0);
 
         [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -1130,7 +1134,7 @@ internal partial class Module1
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("ucrtbase.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal unsafe static extern int access(sbyte* p0, int p1);
 
         [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -1154,7 +1158,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("ucrtbase.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal unsafe static extern sbyte* strupr(sbyte* p0);
 
         [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -1284,7 +1288,7 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         internal unsafe static extern int GetComputerNameExW(_COMPUTER_NAME_FORMAT p0, char* p1, uint* p2);
 
         [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -1431,12 +1435,12 @@ internal partial class Module1
         /// </summary>
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("ucrtbase.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal static extern void _cexit();
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("ucrtbase.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal static extern void abort();
 
         [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -1445,12 +1449,12 @@ internal partial class Module1
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("VCRUNTIME140.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal unsafe static extern int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
 
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("ucrtbase.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
         internal static extern void terminate();
 
         /// <summary>
@@ -1474,4 +1478,312 @@ internal partial class Module1
         [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
         [SuppressUnmanagedCodeSecurity]
         internal static extern void _Init_thread_lock();
+
+        [FixedAddressValueType]
+        internal static int awx;
+
+        [FixedAddressValueType]
+        internal static int axa;
+
+        [FixedAddressValueType]
+        internal static int bem;
+
+        [FixedAddressValueType]
+        internal static int beo;
+
+        [FixedAddressValueType]
+        internal static int bhq;
+
+        [FixedAddressValueType]
+        internal static int bhs;
+
+        [FixedAddressValueType]
+        internal static int bin;
+
+        [FixedAddressValueType]
+        internal static int bip;
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void cfa(bi* p0, sbyte* p1, sbyte* p2, input_iterator_tag p3);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void delete(void* p0, void* p1);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void bnh(ax* p0, [MarshalAs(UnmanagedType.U1)] bool p1, uint p2);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern ax* bni(ax* p0, ax* p1, uint p2, uint p3);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void* bpk(uint p0, uint p1, [MarshalAs(UnmanagedType.U1)] bool p2);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void bpl(void* p0, uint p1, uint p2);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal static extern void bpl(uint p0, uint p1, uint p2);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern uint bwx(vSpacePublicAPI* p0, uint p1, uint p2, uint p3);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern uint bxc(vSpacePublicAPI* p0, uint* p1, _PERFORMANCE_PROFILE_MAP** p2);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void bym(ia* p0);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void byn(hr* p0, uint p1);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern bi* bze(bi* p0, char* p1, uint p2);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void ccc(im* p0, iw* p1, he p2, uint p3, hh* p4);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void cfh(ho* p0, jl* p1, uint* p2);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void cfw(hh* p0, uint p1, hh* p2, ja* p3, aw p4);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void cgc(bi* p0, uint p1);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void cig(hq* p0, uint p1);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern hh* ciw(hh* p0, hh* p1, hh* p2, ja* p3, _General_ptr_iterator_tag p4, _Any_tag p5);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern int dav(ax* p0, ax* p1);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void dbc(ax* p0, ax* p1);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void ddb(tk* p0);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void ddi(qb* p0);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void ddk(pw* p0, uint p1);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern uj* dew(uc* p0, int p1, int p2);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern ud* dfb(uf* p0, int p1, int p2);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern ud* dfb(uf* p0, ud* p1, uint p2);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern qm* dfq(qc* p0, int p1, int p2);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void dgc(qr* p0, ux* p1, tq p2, uint p3, ma* p4);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void djd(pw* p0, vc* p1, ax* p2, _Nil p3);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void dkk(ma* p0, uint p1, ma* p2, ur* p3, aw p4);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void dlh(pw* p0);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern uint dlw(qu* p0, ax* p1);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void dmy(ServerGroup* p0, uint p1);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern ma* dni(ma* p0, ma* p1, ma* p2, ur* p3, _General_ptr_iterator_tag p4, _Any_tag p5);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void dvm(DevInf* p0);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void dvs(yn* p0);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void dwp(zb* p0, yk* p1);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void dwt(ze* p0);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void dwu(yo* p0, uint p1);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void dwv(zf* p0);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void dww(yp* p0, uint p1);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void dxa(zg* p0);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void dxc(zg* p0, yq* p1);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void dxd(yt* p0, uint p1);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void dxm(yx* p0);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void dxn(yy* p0);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void dxo(yz* p0);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void eae(zb* p0);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void edd(zp* p0, aan* p1, xz p2, uint p3, zq* p4);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void edv(zu* p0, aas* p1, ya p2, uint p3, zv* p4);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void een(zz* p0, aax* p1, yb p2, uint p3, aaa* p4);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void eey(za* p0, abd* p1, yc p2, uint p3, aak* p4);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern zl* emj(zn* p0, int p1, int p2);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void eoj(aar* p0, uint p1);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void eor(DevProfile* p0);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void ewu(DevSearchRange* p0, DevSearchRange* p1);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void feq(aca* p0, yr* p1, piecewise_construct_t* p2, aft* p3, hn* p4);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void ffw(zf* p0, afz* p1);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void fhb(ze* p0, afx* p1, afy p2);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void fhd(ze* p0, afx* p1);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void fhl(zf* p0, afz* p1, aga p2);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void fiy(aef* p0, agl* p1, uint* p2);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void fja(aee* p0, agm* p1, uint* p2);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void fjl(yo* p0, afx* p1, uint* p2);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void fjm(yp* p0, afz* p1, uint* p2);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void fkq(yo* p0);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void fku(yp* p0);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void fmo(abo* p0, aar* p1, piecewise_construct_t* p2, aft* p3, hn* p4);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void fmp(abu* p0, aaw* p1, piecewise_construct_t* p2, aft* p3, hn* p4);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void fni(aha* p0);
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal unsafe static extern void fnp(ahc* p0, agx* p1);
     }

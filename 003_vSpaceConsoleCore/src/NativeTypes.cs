@@ -1,0 +1,320 @@
+// Opaque stand-ins for the native types that Module1 only handles through pointers:
+// their layout lives in the native half, so they declare no fields and no size.
+internal struct AutoLoginAndKioskMode { }
+internal struct DevInf { }
+internal struct DevProfile { }
+internal struct DevSearchRange { }
+internal struct DeviceCfg { }
+internal struct Devices { }
+internal struct HKEY__ { }
+internal struct HealthMonitorConfig { }
+internal struct IpAddressRange { }
+internal struct RestClientProxy { }
+internal struct RijndaelDecryption { }
+internal struct RijndaelEncryption { }
+internal struct ServerGroup { }
+internal struct SrvInf { }
+internal struct _COMPUTER_NAME_FORMAT { }
+internal struct _CRYPTOAPI_BLOB { }
+internal struct _CRYPTPROTECT_PROMPTSTRUCT { }
+internal struct _EXCEPTION_POINTERS { }
+internal struct _PERFORMANCE_ENUM_DESCRIPTOR { }
+internal struct _PERFORMANCE_ENUM_ITEM { }
+internal struct _PERFORMANCE_FIELD_DESCRIPTOR { }
+internal struct _PERFORMANCE_PROFILE_MAP { }
+internal struct _RPC_ASYNC_STATE { }
+internal struct _RPC_ScreenResolution { }
+internal struct _RPC_VSpaceStationID { }
+internal struct _RPC_VsTerminalID { }
+internal struct _RTL_CRITICAL_SECTION { }
+internal struct _SECURITY_ATTRIBUTES { }
+internal struct __std_exception_data { }
+internal struct _s__ThrowInfo { }
+internal struct _vSpaceHostAutologon { }
+internal struct vSpacePublicAPI { }
+
+namespace boost
+{
+    internal struct kp { }
+    internal struct source_location { }
+}
+
+namespace boost.json
+{
+    internal struct array { }
+    internal struct key_value_pair { }
+    internal struct @object { }
+    internal struct parse_options { }
+    internal struct storage_ptr { }
+    internal struct @string { }
+    internal struct value { }
+}
+
+namespace boost.json.detail
+{
+    internal struct default_resource { }
+}
+
+namespace f
+{
+    internal struct Progress { }
+}
+
+namespace std
+{
+    internal struct _Any_tag { }
+    internal struct _Container_base0 { }
+    internal struct _General_ptr_iterator_tag { }
+    internal struct _Nil { }
+    internal struct _One_then_variadic_args_t { }
+    internal struct _Trivially_copyable_ptr_iterator_tag { }
+    internal struct _Zero_then_variadic_args_t { }
+    internal struct aaa { }
+    internal struct aab { }
+    internal struct aac { }
+    internal struct aad { }
+    internal struct aaf { }
+    internal struct aag { }
+    internal struct aah { }
+    internal struct aai { }
+    internal struct aak { }
+    internal struct aal { }
+    internal struct aam { }
+    internal struct aan { }
+    internal struct aao { }
+    internal struct aap { }
+    internal struct aar { }
+    internal struct aas { }
+    internal struct aat { }
+    internal struct aau { }
+    internal struct aaw { }
+    internal struct aax { }
+    internal struct aay { }
+    internal struct aaz { }
+    internal struct abb { }
+    internal struct abc { }
+    internal struct abd { }
+    internal struct abe { }
+    internal struct abf { }
+    internal struct abh { }
+    internal struct abi { }
+    internal struct abj { }
+    internal struct abl { }
+    internal struct abm { }
+    internal struct abn { }
+    internal struct abo { }
+    internal struct abp { }
+    internal struct abr { }
+    internal struct abs { }
+    internal struct abt { }
+    internal struct abu { }
+    internal struct abv { }
+    internal struct abx { }
+    internal struct aby { }
+    internal struct abz { }
+    internal struct aca { }
+    internal struct acb { }
+    internal struct acc { }
+    internal struct acd { }
+    internal struct acf { }
+    internal struct ach { }
+    internal struct acm { }
+    internal struct aed { }
+    internal struct aee { }
+    internal struct aef { }
+    internal struct afe { }
+    internal struct aft { }
+    internal struct afx { }
+    internal struct afy { }
+    internal struct afz { }
+    internal struct aga { }
+    internal struct agl { }
+    internal struct agm { }
+    internal struct agw { }
+    internal struct agx { }
+    internal struct agy { }
+    internal struct agz { }
+    internal struct aha { }
+    internal struct ahb { }
+    internal struct ahc { }
+    internal struct ahd { }
+    internal struct ahe { }
+    internal struct ahf { }
+    internal struct ahh { }
+    internal struct ahi { }
+    internal struct ahj { }
+    internal struct aiv { }
+    internal struct aiw { }
+    internal struct aix { }
+    internal struct aja { }
+    internal struct aw { }
+    internal struct ax { }
+    internal struct bi { }
+    internal struct ch { }
+    internal struct ci { }
+    internal struct cl { }
+    internal struct cp { internal struct _Bxty { } }
+    internal struct cr { }
+    internal struct da { }
+    internal struct dd { }
+    internal struct de { }
+    internal struct forward_iterator_tag { }
+    internal struct hc { }
+    internal struct hd { }
+    internal struct he { }
+    internal struct hg { }
+    internal struct hh { }
+    internal struct hi { }
+    internal struct hj { }
+    internal struct hk { }
+    internal struct hl { }
+    internal struct hm { }
+    internal struct hn { }
+    internal struct ho { }
+    internal struct hp { }
+    internal struct hq { }
+    internal struct hr { }
+    internal struct hs { }
+    internal struct ht { }
+    internal struct hw { }
+    internal struct hx { }
+    internal struct hy { }
+    internal struct hz { }
+    internal struct ia { }
+    internal struct ib { }
+    internal struct ic { }
+    internal struct ie { }
+    internal struct ig { }
+    internal struct ih { }
+    internal struct ik { }
+    internal struct il { }
+    internal struct im { }
+    internal struct input_iterator_tag { }
+    internal struct io { }
+    internal struct ip { }
+    internal struct iq { }
+    internal struct ir { }
+    internal struct it { }
+    internal struct iu { }
+    internal struct iv { }
+    internal struct iw { }
+    internal struct ix { }
+    internal struct iy { }
+    internal struct ja { }
+    internal struct jc { }
+    internal struct jd { }
+    internal struct je { }
+    internal struct jf { }
+    internal struct jg { }
+    internal struct ji { }
+    internal struct jk { }
+    internal struct jl { }
+    internal struct lw { }
+    internal struct lx { }
+    internal struct ly { }
+    internal struct ma { }
+    internal struct mb { }
+    internal struct mc { }
+    internal struct ny { }
+    internal struct oh { }
+    internal struct oi { }
+    internal struct ot { }
+    internal struct pb { }
+    internal struct piecewise_construct_t { }
+    internal struct pw { }
+    internal struct qb { }
+    internal struct qc { }
+    internal struct qd { }
+    internal struct qe { }
+    internal struct qk { }
+    internal struct qm { }
+    internal struct qn { }
+    internal struct qq { }
+    internal struct qr { }
+    internal struct qs { }
+    internal struct qt { }
+    internal struct qu { }
+    internal struct qv { }
+    internal struct qw { }
+    internal struct qx { }
+    internal struct tk { }
+    internal struct tn { }
+    internal struct tp { }
+    internal struct tq { }
+    internal struct tx { }
+    internal struct ty { }
+    internal struct tz { }
+    internal struct ua { }
+    internal struct ub { }
+    internal struct uc { }
+    internal struct ud { }
+    internal struct ue { }
+    internal struct uf { }
+    internal struct ug { }
+    internal struct uh { }
+    internal struct ui { }
+    internal struct uj { }
+    internal struct uk { }
+    internal struct ul { }
+    internal struct um { }
+    internal struct uo { }
+    internal struct up { }
+    internal struct uq { }
+    internal struct ur { }
+    internal struct ut { }
+    internal struct uv { }
+    internal struct uw { }
+    internal struct ux { }
+    internal struct uy { }
+    internal struct uz { }
+    internal struct va { }
+    internal struct vc { }
+    internal struct vr { }
+    internal struct wx { }
+    internal struct xw { }
+    internal struct xx { }
+    internal struct xz { }
+    internal struct ya { }
+    internal struct yb { }
+    internal struct yc { }
+    internal struct yj { }
+    internal struct yk { }
+    internal struct yl { }
+    internal struct ym { }
+    internal struct yn { }
+    internal struct yo { }
+    internal struct yp { }
+    internal struct yq { }
+    internal struct yr { }
+    internal struct ys { }
+    internal struct yt { }
+    internal struct yu { }
+    internal struct yv { }
+    internal struct yw { }
+    internal struct yx { }
+    internal struct yy { }
+    internal struct yz { }
+    internal struct za { }
+    internal struct zb { }
+    internal struct zc { }
+    internal struct zd { }
+    internal struct ze { }
+    internal struct zf { }
+    internal struct zg { }
+    internal struct zh { }
+    internal struct zj { }
+    internal struct zl { }
+    internal struct zm { }
+    internal struct zn { }
+    internal struct zp { }
+    internal struct zq { }
+    internal struct zr { }
+    internal struct zs { }
+    internal struct zt { }
+    internal struct zu { }
+    internal struct zv { }
+    internal struct zw { }
+    internal struct zx { }
+    internal struct zy { }
+    internal struct zz { }
+}
