@@ -22,7 +22,7 @@ namespace QuaroNor.TSUtil.GarroVia
         {
             _coreWrapper = new CoreWrapper();
             _connectedEvent = new ManualResetEvent(false);
-            _connectionStatus = MngConSts.StatusUnknown;
+            _connectionStatus = MngConSts.Disconnected;
             _verbose = verbose;
         }
 
@@ -97,9 +97,9 @@ namespace QuaroNor.TSUtil.GarroVia
 
             if (!Connect())
             {
-                // A failed connection is reported as ItemInvalid, the same code a bad item would
-                // give.
-                return new MangerOpResult(OperationResult.ItemInvalid);
+                // A failed connection is reported as DEVICE_NOT_FOUND, the code an unknown device
+                // gives.
+                return new MangerOpResult(OperationResult.DEVICE_NOT_FOUND);
             }
 
             return new MangerOpResult(_coreWrapper.DeviceRestart(serialNo));
@@ -110,7 +110,7 @@ namespace QuaroNor.TSUtil.GarroVia
             LogMsg($"ShutDown: SerialNo: {serialNo}");
             if (!Connect())
             {
-                return new MangerOpResult(OperationResult.ItemInvalid);
+                return new MangerOpResult(OperationResult.DEVICE_NOT_FOUND);
             }
 
             return new MangerOpResult(_coreWrapper.DeviceShutdown(serialNo));
