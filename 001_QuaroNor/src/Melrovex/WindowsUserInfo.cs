@@ -63,7 +63,7 @@ namespace Melrovex {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Melrovex.BasicReflection.Descriptor.MessageTypes[5]; }
+      get { return global::Melrovex.BasicReflection.Descriptor.MessageTypes[3]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -65,7 +65,7 @@ namespace Melrovex {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Melrovex.BasicReflection.Descriptor.MessageTypes[4]; }
+      get { return global::Melrovex.BasicReflection.Descriptor.MessageTypes[2]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
