@@ -50,7 +50,7 @@ namespace vSpaceConsoleCore
 		/// <summary>Fills the list with the manager's servers, marking this computer</summary>
 		public void ManagerServers(List<ServerInformation> servers)
 		{
-			var listed = Get<List<ServerInformation>>("servers");
+			var listed = Request<List<ServerInformation>>(HttpMethod.Get, "servers");
 			if (listed == null)
 				return;
 			foreach (var server in listed)
@@ -61,7 +61,7 @@ namespace vSpaceConsoleCore
 		/// <summary>Fills the list with the server's sessions; false when the manager can't give them</summary>
 		public bool ServerSessions(string serverId, List<SessionData> sessions)
 		{
-			var listed = Get<List<SessionData>>("servers/" + Uri.EscapeDataString(serverId ?? "") + "/sessions");
+			var listed = Request<List<SessionData>>(HttpMethod.Get, "servers/" + Uri.EscapeDataString(serverId ?? "") + "/sessions");
 			if (listed == null)
 				return false;
 			sessions.AddRange(listed);
@@ -82,35 +82,25 @@ namespace vSpaceConsoleCore
 
 		private OperationResult DeviceCommand(ulong serialNumber, string command)
 		{
-			try
-			{
-				using (var response = Http.PostAsync(new Uri(_manager, "devices/" + serialNumber + "/" + command), null).GetAwaiter().GetResult())
-				{
-					if (!response.IsSuccessStatusCode)
-						return OperationResult.COMMUNICATION_ERROR;
-					return JsonConvert.DeserializeObject<OperationResult>(response.Content.ReadAsStringAsync().GetAwaiter().GetResult());
-				}
-			}
-			catch (Exception)
-			{
-				return OperationResult.COMMUNICATION_ERROR;
-			}
+			return Request<OperationResult?>(HttpMethod.Post, "devices/" + serialNumber + "/" + command) ?? OperationResult.COMMUNICATION_ERROR;
 		}
 
-		private T Get<T>(string path) where T : class
+		/// <summary>The manager's JSON answer; default when it can't be reached or refuses</summary>
+		private T Request<T>(HttpMethod method, string path)
 		{
 			try
 			{
-				using (var response = Http.GetAsync(new Uri(_manager, path)).GetAwaiter().GetResult())
+				using (var request = new HttpRequestMessage(method, new Uri(_manager, path)))
+				using (var response = Http.SendAsync(request).GetAwaiter().GetResult())
 				{
 					if (!response.IsSuccessStatusCode)
-						return null;
+						return default;
 					return JsonConvert.DeserializeObject<T>(response.Content.ReadAsStringAsync().GetAwaiter().GetResult());
 				}
 			}
 			catch (Exception)
 			{
-				return null;
+				return default;
 			}
 		}
 	}
