@@ -22,7 +22,7 @@ namespace CairoDesktop.Interop
         /// </summary>
         public static ServiceStatus QueryStatus(string serviceName)
         {
-            ServiceController myController = new ServiceController(serviceName);
+            using ServiceController myController = new ServiceController(serviceName);
 
             try
             {

@@ -128,7 +128,7 @@ namespace QuaroNor.Desktop
             var runAppMenuItem = new MenuItem();
             runAppMenuItem.Click += RunAppMenuItem_Click;
             Image img = new Image();
-            img.Source = new BitmapImage(new Uri("pack://application:,,/Resources/media_16x16.png", UriKind.RelativeOrAbsolute));
+            img.Source = new BitmapImage(new Uri("pack://application:,,,/Resources/media_16x16.png", UriKind.RelativeOrAbsolute));
             runAppMenuItem.Icon = img;
             runAppMenuItem.Header = Properties.Resources.RunAppMenuItemHeader;
             runAppMenuItem.Tag = button;
@@ -151,7 +151,6 @@ namespace QuaroNor.Desktop
             {
                 if (File.Exists(fileName))
                 {
-                    _desktopItems.Clear();
                     using (var inp = File.OpenRead(fileName))
                     {
                         var desktopId = CmdLineParams.Instance.DesktopId;
@@ -161,6 +160,7 @@ namespace QuaroNor.Desktop
                         }
 
                         var parsedItems = DesktopItemsCollection.Parser.ParseFrom(inp);
+                        _desktopItems.Clear();
                         foreach (var item in parsedItems.Items)
                         {
                             if (item.DesktopId == desktopId)

@@ -44,7 +44,7 @@ namespace QuaroNor.Desktop.Helpers
                 res = res.Replace("{PF86_DIR}", pfDir);
             }
 
-            res = res.Replace(@"\\", @"\");
+            res = (res.StartsWith(@"\\") ? @"\" : "") + res.Replace(@"\\", @"\");
                 
             return res;
         }
