@@ -24,8 +24,7 @@ namespace QuaroNor.TSUtil
             // Unknown arguments are ignored, and with Environment.GetCommandLineArgs the program
             // path also reaches the parser. If parsing fails, cmd keeps its defaults, so Command
             // is None and the default branch runs.
-            var parserResult =
-                new CommandLine.Parser(config =>
+            new CommandLine.Parser(config =>
                 {
                     config.IgnoreUnknownArguments = true;
                     config.EnableDashDash = false;

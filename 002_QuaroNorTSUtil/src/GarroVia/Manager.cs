@@ -91,7 +91,7 @@ namespace QuaroNor.TSUtil.GarroVia
             return null;
         }
 
-        public MangerOpResult Restart(ulong serialNo)
+        public ManagerOpResult Restart(ulong serialNo)
         {
             LogMsg($"Restart: SerialNo: {serialNo}");
 
@@ -99,21 +99,21 @@ namespace QuaroNor.TSUtil.GarroVia
             {
                 // A failed connection is reported as DEVICE_NOT_FOUND, the code an unknown device
                 // gives.
-                return new MangerOpResult(OperationResult.DEVICE_NOT_FOUND);
+                return new ManagerOpResult(OperationResult.DEVICE_NOT_FOUND);
             }
 
-            return new MangerOpResult(_coreWrapper.DeviceRestart(serialNo));
+            return new ManagerOpResult(_coreWrapper.DeviceRestart(serialNo));
         }
 
-        public MangerOpResult Shutdown(ulong serialNo)
+        public ManagerOpResult Shutdown(ulong serialNo)
         {
             LogMsg($"ShutDown: SerialNo: {serialNo}");
             if (!Connect())
             {
-                return new MangerOpResult(OperationResult.DEVICE_NOT_FOUND);
+                return new ManagerOpResult(OperationResult.DEVICE_NOT_FOUND);
             }
 
-            return new MangerOpResult(_coreWrapper.DeviceShutdown(serialNo));
+            return new ManagerOpResult(_coreWrapper.DeviceShutdown(serialNo));
         }
 
         private bool Connect()

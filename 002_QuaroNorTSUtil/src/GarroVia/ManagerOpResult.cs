@@ -5,9 +5,9 @@ namespace QuaroNor.TSUtil.GarroVia
     /// <summary>
     /// This wraps the result so it serializes as a JSON object with a Result field.
     /// </summary>
-    class MangerOpResult
+    class ManagerOpResult
     {
-        public MangerOpResult(OperationResult result)
+        public ManagerOpResult(OperationResult result)
         {
             Result = result;
         }
