@@ -131,7 +131,6 @@ namespace QuaroNor.Desktop
                 {
                     try
                     {
-                        ImageSource finalImg;
                         BitmapImage img = new BitmapImage();
                         img.BeginInit();
                         img.UriSource = new Uri(FileName);
@@ -146,9 +145,7 @@ namespace QuaroNor.Desktop
                         img.EndInit();
                         img.Freeze();
 
-                        finalImg = img;
-
-                        return finalImg;
+                        return img;
                     }
                     catch
                     {

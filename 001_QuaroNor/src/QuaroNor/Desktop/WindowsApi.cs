@@ -60,9 +60,9 @@ namespace QuaroNor.Desktop
         private const int INHERIT_PARENT_AFFINITY = 0x10000;
         private const int NORMAL_PRIORITY_CLASS = 0x20;
         /// <summary>
-        /// 32 equals 0x20, so this holds the same value as NORMAL_PRIORITY_CLASS.
+        /// Holds the same value as NORMAL_PRIORITY_CLASS.
         /// </summary>
-        private const int NormalPriorityClass = 32;
+        private const int NormalPriorityClass = NORMAL_PRIORITY_CLASS;
         private const int PROCESS_MODE_BACKGROUND_BEGIN = 0x100000;
         private const int PROCESS_MODE_BACKGROUND_END = 0x200000;
         private const int REALTIME_PRIORITY_CLASS = 0x100;
@@ -143,13 +143,13 @@ namespace QuaroNor.Desktop
                 if (desktopHandle == IntPtr.Zero)
                     return null;
 
-                int lenghtNeeded = 0;
+                int lengthNeeded = 0;
                 // Sizing call: with a null buffer of length zero it fails but writes the byte
-                // count the name needs, including its terminator, into lenghtNeeded.
-                GetUserObjectInformation(desktopHandle, UOI_NAME, IntPtr.Zero, 0, ref lenghtNeeded);
+                // count the name needs, including its terminator, into lengthNeeded.
+                GetUserObjectInformation(desktopHandle, UOI_NAME, IntPtr.Zero, 0, ref lengthNeeded);
                 // The buffer is sized in bytes from the first call and filled by the second call.
-                var nameBuffer = Marshal.AllocHGlobal(lenghtNeeded);
-                var result = GetUserObjectInformation(desktopHandle, UOI_NAME, nameBuffer, lenghtNeeded, ref lenghtNeeded);
+                var nameBuffer = Marshal.AllocHGlobal(lengthNeeded);
+                var result = GetUserObjectInformation(desktopHandle, UOI_NAME, nameBuffer, lengthNeeded, ref lengthNeeded);
                 // The import uses the default ANSI character set, so the buffer holds single-byte
                 // characters and is read as ANSI.
                 var desktopName = Marshal.PtrToStringAnsi(nameBuffer);
