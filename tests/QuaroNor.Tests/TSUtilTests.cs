@@ -58,7 +58,7 @@ namespace QuaroNor.Tests
         public static string[] TSUtil(string managerAddress, params string[] args)
         {
             var start = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true };
-            start.ArgumentList.Add(Built("002_QuaroNorTSUtil/src", "QuaroNor.TSUtil.dll"));
+            start.ArgumentList.Add(Built("QuaroNor/TSUtil", "QuaroNor.TSUtil.dll"));
             foreach (var arg in args)
                 start.ArgumentList.Add(arg);
             start.Environment["vSpaceCfg_ManagerAddress"] = managerAddress;
