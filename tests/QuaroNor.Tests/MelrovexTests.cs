@@ -8,7 +8,7 @@ namespace QuaroNor.Tests
     public class MelrovexTests
     {
         [Fact]
-        public void D2_items_file_reads_back_as_written()
+        public void Items_file_reads_back_as_written()
         {
             var written = new DesktopItemsCollection
             {

@@ -113,14 +113,14 @@ namespace QuaroNor.Tests
         }
 
         [Fact]
-        public void T1_GetServerInfo_gives_this_computers_server()
+        public void GetServerInfo_gives_this_computers_server()
         {
             Assert.Equal(new[] { $$"""{"id_":"this","name_":"{{Environment.MachineName.ToLowerInvariant()}}","on_line_":true,"this_computer_":true}""" },
                 _manager.TSUtil("--cmd", "GetServerInfo"));
         }
 
         [Fact]
-        public void T2_GetSessionInfo_gives_the_session_of_this_computers_server()
+        public void GetSessionInfo_gives_the_session_of_this_computers_server()
         {
             Assert.Equal(new[] { """{"session_id_":2,"user_name_":"anna","serial_number_":1001}""" },
                 _manager.TSUtil("--cmd", "GetSessionInfo", "--sessionid", "2"));
@@ -129,19 +129,19 @@ namespace QuaroNor.Tests
         }
 
         [Fact]
-        public void T3_Restart_gives_the_managers_result()
+        public void Restart_gives_the_managers_result()
         {
             Assert.Equal(new[] { """{"Result":0}""" }, _manager.TSUtil("--cmd", "Restart", "--serialnumber", "1001"));
         }
 
         [Fact]
-        public void T4_Shutdown_gives_the_managers_result()
+        public void Shutdown_gives_the_managers_result()
         {
             Assert.Equal(new[] { """{"Result":0}""" }, _manager.TSUtil("--cmd", "Shutdown", "--serialnumber", "1002"));
         }
 
         [Fact]
-        public void T5_unknown_command_and_missing_arguments()
+        public void Unknown_command_and_missing_arguments()
         {
             Assert.Equal(new[] { "{} unknown command" }, _manager.TSUtil());
             Assert.Equal(new[] { "{} unknown command" }, _manager.TSUtil("--cmd", "Reboot"));
@@ -150,7 +150,7 @@ namespace QuaroNor.Tests
         }
 
         [Fact]
-        public void T6_verbose_logs_come_before_the_json()
+        public void Verbose_logs_come_before_the_json()
         {
             Assert.Equal(new[] { "Restart: SerialNo: 1001", "OnConnect: ManagerConStatus: Connected", """{"Result":0}""" },
                 _manager.TSUtil("--cmd", "Restart", "--serialnumber", "1001", "--verbose"));
